@@ -9,7 +9,6 @@ namespace JavaSide.Com.Telvavo.Zoom {
 	internal interface IZoomApi {
 
 		const int TypeZoom = 0;
-		const int TypeRealZoom = 1;
 		const int TransformationCenterInside = 0;
 		const int TransformationCenterCrop = 1;
 		const int TransformationNone = 2;
