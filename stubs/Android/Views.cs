@@ -87,9 +87,9 @@ namespace Android.Views {
 				Height = height;
 			}
 
-			public int Width { get; set; }
+			public int Width { get; }
 
-			public int Height { get; set; }
+			public int Height { get; }
 		}
 	}
 
