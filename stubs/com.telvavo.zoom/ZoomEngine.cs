@@ -180,7 +180,8 @@ namespace JavaSide.Com.Telvavo.Zoom {
 			int gravity = transformationGravity == IZoomApi.TransformationGravityAuto ? alignment : transformationGravity;
 			float x = Place (contentWidth * baseZoom, containerWidth, Horizontal (gravity));
 			float y = Place (contentHeight * baseZoom, containerHeight, Vertical (gravity));
-			Settle (baseZoom, x, y);
+			Update (baseZoom, x, y);
+			Dispatch ("onIdle", IdleSignature, this);
 		}
 
 		/// <summary>

@@ -90,6 +90,8 @@ namespace Com.Telvavo.Zoom.Tests {
 			Assert.Equal ((1f, 1f, 0f), (layout.RealZoom, layout.Zoom, layout.PanX));
 			layout.SetTransformation (Consts.TransformationCenterCrop, Right | CenterVertical);
 			Assert.Equal (-1000f, layout.PanX);
+			layout.SetTransformation (Consts.TransformationCenterInside, Bottom);
+			Assert.Equal ((0.5f, 0f, 1000f), (layout.RealZoom, layout.PanX, layout.PanY));
 			layout.SetTransformation (Consts.TransformationNone, Consts.TransformationGravityAuto);
 			Assert.Equal ((1f, 0f), (layout.RealZoom, layout.PanX));
 		}
