@@ -41,7 +41,7 @@ namespace Com.Telvavo.Zoom {
 		protected ZoomImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/constructor[@name='ZoomImageView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe ZoomImageView (global::Android.Content.Context p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ZoomImageView (global::Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// A non-zero Handle here means the runtime is building this peer for a Java object
 			// that already exists, for example one inflated from layout, so the constructor
@@ -56,7 +56,7 @@ namespace Com.Telvavo.Zoom {
 
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null context is passed on as a Java null and is not rejected on the managed side.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			// GetType() matters for managed subclasses: the runtime then allocates the subclass's
 			// generated Java class instead of ZoomImageView, so Java calls to overridden methods
 			// reach the managed overrides. For such a subclass the Java constructor runs later, in
@@ -74,7 +74,7 @@ namespace Com.Telvavo.Zoom {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/constructor[@name='ZoomImageView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
-		public unsafe ZoomImageView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ZoomImageView (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// Same rule as the one-argument constructor: if a handle is already set, the Java
 			// object already exists.
@@ -86,8 +86,8 @@ namespace Com.Telvavo.Zoom {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			// Arguments must stay in Java parameter order, so context first and attribute set
 			// second.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
+			__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);

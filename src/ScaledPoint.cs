@@ -190,11 +190,11 @@ namespace Com.Telvavo.Zoom
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ScaledPoint']/method[@name='set' and count(parameter)=1 and parameter[1][@type='java.lang.Number']]"
 		[Register ("set", "(Ljava/lang/Number;)V", "")]
-		public unsafe void Set (global::Java.Lang.Number p0)
+		public unsafe void Set (global::Java.Lang.Number x)
 		{
 			const string __id = "set.(Ljava/lang/Number;)V";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((x == null) ? IntPtr.Zero : ((global::Java.Lang.Object) x).Handle);
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, __args);
 		}
 

@@ -55,7 +55,7 @@ namespace Com.Telvavo.Zoom
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomLayout']/constructor[@name='ZoomLayout' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register (".ctor", "(Landroid/content/Context;)V", "")]
-		public unsafe ZoomLayout (global::Android.Content.Context p0)
+		public unsafe ZoomLayout (global::Android.Content.Context context)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// When the Java side creates this object and activates the managed peer, a handle is
@@ -66,7 +66,7 @@ namespace Com.Telvavo.Zoom
 			var __args = stackalloc JniArgumentValue [1];
 			// A null context is passed to Java as a null reference. Nothing is checked here, so
 			// the Java constructor decides what a null context means.
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			// Allocates the Java instance first. The handle has to be bound before
 			// FinishCreateInstance runs the Java constructor, so any managed override called back
 			// during construction finds this object.
@@ -83,16 +83,16 @@ namespace Com.Telvavo.Zoom
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomLayout']/constructor[@name='ZoomLayout' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
 		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
-		public unsafe ZoomLayout (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1)
+		public unsafe ZoomLayout (global::Android.Content.Context context, global::Android.Util.IAttributeSet attrs)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
 				return;
 
 			var __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new JniArgumentValue ((context == null) ? IntPtr.Zero : ((global::Java.Lang.Object) context).Handle);
 			// A null attribute set is sent as a null reference rather than rejected.
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__args [1] = new JniArgumentValue ((attrs == null) ? IntPtr.Zero : ((global::Java.Lang.Object) attrs).Handle);
 			// Same order as the one-argument constructor: allocate, bind the handle, then run the
 			// Java constructor.
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/util/AttributeSet;)V", GetType (), __args);
