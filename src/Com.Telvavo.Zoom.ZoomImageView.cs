@@ -1028,7 +1028,7 @@ namespace Com.Telvavo.Zoom {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='ALIGNMENT_DEFAULT']"
 			[Register ("ALIGNMENT_DEFAULT")]
-			public const int AlignmentDefault = (int) 51;
+			public const int AlignmentDefault = 51;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='MAX_ZOOM_DEFAULT']"
 			[Register ("MAX_ZOOM_DEFAULT")]
@@ -1036,7 +1036,7 @@ namespace Com.Telvavo.Zoom {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='MAX_ZOOM_DEFAULT_TYPE']"
 			[Register ("MAX_ZOOM_DEFAULT_TYPE")]
-			public const int MaxZoomDefaultType = (int) 0;
+			public const int MaxZoomDefaultType = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='MIN_ZOOM_DEFAULT']"
 			[Register ("MIN_ZOOM_DEFAULT")]
@@ -1044,31 +1044,31 @@ namespace Com.Telvavo.Zoom {
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='MIN_ZOOM_DEFAULT_TYPE']"
 			[Register ("MIN_ZOOM_DEFAULT_TYPE")]
-			public const int MinZoomDefaultType = (int) 0;
+			public const int MinZoomDefaultType = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='TRANSFORMATION_CENTER_CROP']"
 			[Register ("TRANSFORMATION_CENTER_CROP")]
-			public const int TransformationCenterCrop = (int) 1;
+			public const int TransformationCenterCrop = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='TRANSFORMATION_CENTER_INSIDE']"
 			[Register ("TRANSFORMATION_CENTER_INSIDE")]
-			public const int TransformationCenterInside = (int) 0;
+			public const int TransformationCenterInside = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='TRANSFORMATION_GRAVITY_AUTO']"
 			[Register ("TRANSFORMATION_GRAVITY_AUTO")]
-			public const int TransformationGravityAuto = (int) 0;
+			public const int TransformationGravityAuto = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='TRANSFORMATION_NONE']"
 			[Register ("TRANSFORMATION_NONE")]
-			public const int TransformationNone = (int) 2;
+			public const int TransformationNone = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='TYPE_REAL_ZOOM']"
 			[Register ("TYPE_REAL_ZOOM")]
-			public const int TypeRealZoom = (int) 1;
+			public const int TypeRealZoom = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='TYPE_ZOOM']"
 			[Register ("TYPE_ZOOM")]
-			public const int TypeZoom = (int) 0;
+			public const int TypeZoom = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.telvavo.zoom']/class[@name='ZoomImageView']/field[@name='Companion']"
 			[Register ("Companion")]

@@ -53,7 +53,7 @@ namespace Com.Telvavo.Zoom
 			// Start creates the Java instance, SetHandle takes over its local reference, and
 			// Finish completes construction. The handle must be set before Finish so the peer is
 			// registered against this wrapper.
-			var __result = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+			var __result = _members.InstanceMethods.StartCreateInstance (__id, GetType (), null);
 			SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, null);
 		}
@@ -68,7 +68,7 @@ namespace Com.Telvavo.Zoom
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null point goes to Java as a null reference; nothing here guards it.
 			__args [0] = new JniArgumentValue ((point == null) ? IntPtr.Zero : ((global::Java.Lang.Object) point).Handle);
-			var __result = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __result = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
@@ -84,7 +84,7 @@ namespace Com.Telvavo.Zoom
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (x);
 			__args [1] = new JniArgumentValue (y);
-			var __result = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __result = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__result.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
